@@ -1,0 +1,200 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Caesium;
+using Xunit;
+
+// One window at a time: Mono's Windows Forms shares one display connection.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ImageCompressor.Tests
+{
+    /// <summary>
+    /// Starts MainWindow as Program.Main does, on a UI thread of its own, runs a test's steps inside
+    /// its message loop, and answers the dialogs the program opens as a user would.
+    /// </summary>
+    public class Ui
+    {
+        public MainWindow Window;
+        /// <summary>Text of every message box shown, in order.</summary>
+        public List<string> Messages = new List<string>();
+        private Queue<Action<Form>> answers = new Queue<Action<Form>>();
+        private HashSet<Form> answered = new HashSet<Form>();
+        private Exception failure;
+
+        public static Ui Run(Action<Ui> steps)
+        {
+            Ui ui = new Ui();
+            Thread thread = new Thread(() => ui.Start(steps));
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(60000))
+            {
+                throw new TimeoutException("The window did not close.");
+            }
+            if (ui.failure != null)
+            {
+                throw new Exception("Step failed", ui.failure);
+            }
+            return ui;
+        }
+
+        private void Start(Action<Ui> steps)
+        {
+            Window = new MainWindow();
+            System.Windows.Forms.Timer responder = new System.Windows.Forms.Timer();
+            responder.Interval = 100;
+            responder.Tick += (s, e) => Respond();
+            responder.Start();
+            Window.Shown += (s, e) => Window.BeginInvoke((MethodInvoker)(() =>
+            {
+                try
+                {
+                    steps(this);
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                }
+                if (!Window.IsDisposed)
+                {
+                    Answer("Yes");
+                    Window.Close();
+                }
+            }));
+            Application.Run(Window);
+            responder.Dispose();
+        }
+
+        private void Respond()
+        {
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                if (dialog is MainWindow || dialog is SplashForm || dialog is About || !dialog.Visible || answered.Contains(dialog))
+                {
+                    continue;
+                }
+                // A file dialog keeps its form between uses: it is answered again once it was hidden.
+                answered.Add(dialog);
+                EventHandler hidden = null;
+                hidden = (s, e) =>
+                {
+                    answered.Remove(dialog);
+                    dialog.VisibleChanged -= hidden;
+                };
+                dialog.VisibleChanged += hidden;
+                FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (text != null)
+                {
+                    Messages.Add((string)text.GetValue(dialog));
+                }
+                Action<Form> answer = answers.Count > 0 ? answers.Dequeue() : Click("OK");
+                dialog.BeginInvoke((MethodInvoker)(() => answer(dialog)));
+            }
+        }
+
+        /// <summary>Queues the button a user presses on the next dialog, by its caption.</summary>
+        public void Answer(string button)
+        {
+            answers.Enqueue(Click(button));
+        }
+
+        /// <summary>Queues an answer that fills the next dialog's own way.</summary>
+        public void Answer(Action<Form> answer)
+        {
+            answers.Enqueue(answer);
+        }
+
+        private static Action<Form> Click(string button)
+        {
+            return dialog => All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+        }
+
+        /// <summary>Types the files' names into a file dialog's name box and presses its Open or Save.</summary>
+        public static Action<Form> Choose(params string[] files)
+        {
+            return dialog =>
+            {
+                All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = files.Length == 1 ? files[0] : "\"" + string.Join("\" \"", files) + "\"";
+                All(dialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+        }
+
+        public static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in All(child))
+                {
+                    yield return grandChild;
+                }
+            }
+        }
+
+        /// <summary>Writes a noisy width x height picture for each name into a new folder, and returns their paths.</summary>
+        public static string[] Pictures(int width, int height, params string[] names)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            Random random = new Random(1);
+            List<string> paths = new List<string>();
+            foreach (string name in names)
+            {
+                using (Bitmap picture = new Bitmap(width, height))
+                {
+                    for (int x = 0; x < width; x++)
+                    {
+                        for (int y = 0; y < height; y++)
+                        {
+                            picture.SetPixel(x, y, Color.FromArgb(random.Next(256), x % 256, y % 256));
+                        }
+                    }
+                    string path = Path.Combine(dir, name);
+                    picture.Save(path, path.EndsWith(".bmp") ? System.Drawing.Imaging.ImageFormat.Bmp : path.EndsWith(".jpg") ? System.Drawing.Imaging.ImageFormat.Jpeg : System.Drawing.Imaging.ImageFormat.Png);
+                    paths.Add(path);
+                }
+            }
+            return paths.ToArray();
+        }
+
+        /// <summary>Adds the files through the toolbar's Add and its file dialog.</summary>
+        public void Add(params string[] files)
+        {
+            Answer(Choose(files));
+            Get<ToolStripButton>("addTSB").PerformClick();
+        }
+
+        /// <summary>One row's cells, Name to Full Path.</summary>
+        public string[] Row(int index)
+        {
+            return Get<ListView>("listView").Items[index].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(cell => cell.Text).ToArray();
+        }
+
+        /// <summary>One of MainWindow's designer fields, by name.</summary>
+        public T Get<T>(string name)
+        {
+            return (T)typeof(MainWindow).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Window);
+        }
+
+        /// <summary>Pumps the message loop until done holds.</summary>
+        public void WaitFor(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!done())
+            {
+                if (DateTime.Now > end)
+                {
+                    throw new TimeoutException();
+                }
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+    }
+}
