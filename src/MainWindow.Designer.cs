@@ -626,6 +626,7 @@ namespace Caesium
             // picPre2
             // 
             this.picPre2.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            this.picPre2.ContextMenuStrip = this.picPre2MenuStrip;
             this.picPre2.Cursor = System.Windows.Forms.Cursors.SizeAll;
             this.picPre2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.picPre2.Location = new System.Drawing.Point(-1, -1);
@@ -680,6 +681,7 @@ namespace Caesium
             // picPre1
             // 
             this.picPre1.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            this.picPre1.ContextMenuStrip = this.picPre1MenuStrip;
             this.picPre1.Cursor = System.Windows.Forms.Cursors.SizeAll;
             this.picPre1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.picPre1.Location = new System.Drawing.Point(-1, -1);

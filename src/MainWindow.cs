@@ -69,7 +69,7 @@ namespace Caesium
             {
                 string path = System.Reflection.Assembly.GetExecutingAssembly().Location;
                 FileInfo fi = new FileInfo(path);
-                string lst = fi.DirectoryName + "\\lst";
+                string lst = fi.DirectoryName + Path.DirectorySeparatorChar + "lst";
                 TextReader tr = new StreamReader(lst);
                 string dir = tr.ReadLine();
                 string[] pathTag = null;
@@ -506,16 +506,16 @@ namespace Caesium
                 // The output name is the output folder, the input name without its extension, the
                 // suffix and the format. For example "C:\in\cat.png" with suffix "_compressed" and
                 // ".jpg" gives "C:\out\cat_compressed.jpg".
-                flag = SaveJpeg(outputDir + "\\" + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + format, img, Convert.ToInt32(listView.Items[i].SubItems[4].Text, 10));
+                flag = SaveJpeg(outputDir + Path.DirectorySeparatorChar + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + format, img, Convert.ToInt32(listView.Items[i].SubItems[4].Text, 10));
             }
             else
             {
-                flag = SaveJpeg(outputDir + "\\" + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + format, img, qualitySlider.Value);
+                flag = SaveJpeg(outputDir + Path.DirectorySeparatorChar + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + format, img, qualitySlider.Value);
             }
 
             // The extension is fixed here, so it must match the format argument. compress always
             // passes ".jpg" to this method.
-            FileInfo info = new FileInfo(outputDir + "\\" + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + ".jpg");
+            FileInfo info = new FileInfo(outputDir + Path.DirectorySeparatorChar + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + ".jpg");
             listView.Items[i].SubItems[2].Text = (info.Length / 1024).ToString() + " Kb";
             // Integer arithmetic, run left to right: kilobytes are truncated first, then scaled. A
             // 30 Kb output against a "120 Kb" Size column gives 30 * 100 / 120 - 100 = -75.
@@ -536,7 +536,7 @@ namespace Caesium
         {
             try
             {
-                img.Save(outputDir + "\\" + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + format, ImageFormat.Png);
+                img.Save(outputDir + Path.DirectorySeparatorChar + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + format, ImageFormat.Png);
             }
             catch (Exception)
             {
@@ -544,7 +544,7 @@ namespace Caesium
                 return false;
             }
 
-            FileInfo info = new FileInfo(outputDir + "\\" + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + ".png");
+            FileInfo info = new FileInfo(outputDir + Path.DirectorySeparatorChar + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + ".png");
             listView.Items[i].SubItems[2].Text = (info.Length / 1024).ToString() + " Kb";
             long val = info.Length / 1024 * 100 / getSize(listView.Items[i].SubItems[1].Text) - 100;
 
@@ -563,7 +563,7 @@ namespace Caesium
         {
             try
             {
-                img.Save(outputDir + "\\" + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + format, ImageFormat.Bmp);
+                img.Save(outputDir + Path.DirectorySeparatorChar + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + format, ImageFormat.Bmp);
             }
             catch (Exception)
             {
@@ -571,7 +571,7 @@ namespace Caesium
                 return false;
             }
 
-            FileInfo info = new FileInfo(outputDir + "\\" + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + ".bmp");
+            FileInfo info = new FileInfo(outputDir + Path.DirectorySeparatorChar + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + ".bmp");
             listView.Items[i].SubItems[2].Text = (info.Length / 1024).ToString() + " Kb";
             long val = info.Length / 1024 * 100 / getSize(listView.Items[i].SubItems[1].Text) - 100;
 
@@ -994,7 +994,7 @@ namespace Caesium
                 // remembering is on, otherwise "0".
                 string path = System.Reflection.Assembly.GetExecutingAssembly().Location;
                 FileInfo fi = new FileInfo(path);
-                string lst = fi.DirectoryName + "\\lst";
+                string lst = fi.DirectoryName + Path.DirectorySeparatorChar + "lst";
                 TextWriter tw = new StreamWriter(lst);
 
                 if (rememberCheckBox.Checked)
@@ -1010,6 +1010,8 @@ namespace Caesium
 
                 #endregion
 
+                // Mono's Application.Exit raises FormClosing again: one Yes ends the program.
+                this.FormClosing -= new System.Windows.Forms.FormClosingEventHandler(this.MainWindow_FormClosing);
                 Application.Exit();
             }
             else

@@ -93,7 +93,8 @@ namespace ImageCompressor.Tests
                 {
                     Messages.Add((string)text.GetValue(dialog));
                 }
-                Action<Form> answer = answers.Count > 0 ? answers.Dequeue() : Click("OK");
+                // Unasked for, a dialog is closed by its window's close box.
+                Action<Form> answer = answers.Count > 0 ? answers.Dequeue() : (Action<Form>)(form => form.Close());
                 dialog.BeginInvoke((MethodInvoker)(() => answer(dialog)));
             }
         }
@@ -168,6 +169,12 @@ namespace ImageCompressor.Tests
         {
             Answer(Choose(files));
             Get<ToolStripButton>("addTSB").PerformClick();
+        }
+
+        /// <summary>Raises a left-button mouse event (MouseDown, MouseMove, MouseUp) on a control at x, y.</summary>
+        public static void Mouse(Control control, string name, int x, int y)
+        {
+            typeof(Control).GetMethod("On" + name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
         }
 
         /// <summary>One row's cells, Name to Full Path.</summary>
