@@ -659,6 +659,7 @@ namespace Caesium
                 Stream input = response.GetResponseStream();
                 StreamReader sr = new StreamReader(input);
                 string cv = sr.ReadToEnd();
+                response.Close();
                 // int parsing allows surrounding whitespace, so a trailing newline from the server
                 // is accepted.
                 int version = Convert.ToInt32(cv);
@@ -1147,6 +1148,7 @@ namespace Caesium
                 Stream input = response.GetResponseStream();
                 StreamReader sr = new StreamReader(input);
                 string cv = sr.ReadToEnd();
+                response.Close();
                 int version = Convert.ToInt32(cv);
 
                 if (version > build)

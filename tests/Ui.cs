@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -26,6 +29,63 @@ namespace ImageCompressor.Tests
         private Queue<Action<Form>> answers = new Queue<Action<Form>>();
         private HashSet<Form> answered = new HashSet<Form>();
         private Exception failure;
+
+        /// <summary>The port the update server stand-in listens on, through http_proxy.</summary>
+        public static readonly int UpdatePort;
+
+        static Ui()
+        {
+            // Every WebRequest of this process goes through http_proxy, read once at the first one.
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            UpdatePort = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + UpdatePort);
+        }
+
+        /// <summary>How many requests the last update server started has answered.</summary>
+        public static int Served;
+
+        /// <summary>Starts stubs/update_server.py serving build, and returns once it answers.</summary>
+        public static Process UpdateServer(int build)
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "stubs")))
+            {
+                root = Path.GetDirectoryName(root);
+            }
+            ProcessStartInfo info = new ProcessStartInfo("python3", Path.Combine(root, "stubs", "update_server.py") + " " + UpdatePort + " " + build);
+            info.UseShellExecute = false;
+            info.RedirectStandardError = true;
+            Served = 0;
+            Process server = Process.Start(info);
+            // The server logs one line a request.
+            server.ErrorDataReceived += (s, e) =>
+            {
+                if (e.Data != null && e.Data.Contains("GET "))
+                {
+                    Interlocked.Increment(ref Served);
+                }
+            };
+            server.BeginErrorReadLine();
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (true)
+            {
+                try
+                {
+                    new TcpClient("127.0.0.1", UpdatePort).Close();
+                    return server;
+                }
+                catch (SocketException)
+                {
+                    if (DateTime.Now > end)
+                    {
+                        throw;
+                    }
+                    Thread.Sleep(50);
+                }
+            }
+        }
 
         public static Ui Run(Action<Ui> steps)
         {
