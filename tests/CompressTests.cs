@@ -46,7 +46,7 @@ namespace ImageCompressor.Tests
                 u.Get<TextBox>("outputLineEdit").Text = output;
                 u.Get<TextBox>("suffixLineEdit").Text = "_small";
                 u.Get<ToolStripButton>("minimizeTSB").PerformClick();
-                u.WaitFor(() => u.Get<Label>("activeLabel").Text == "Done!");
+                Ui.WaitQuietlyFor(() => u.Get<Label>("activeLabel").Text == "Done!");
 
                 long saved = 0;
                 for (int i = 0; i < 2; i++)
@@ -79,7 +79,7 @@ namespace ImageCompressor.Tests
                 Assert.Equal("_compressed", ui.Get<TextBox>("suffixLineEdit").Text);
                 ui.Get<ComboBox>("formatCB").SelectedIndex = 1;
                 ui.Get<ToolStripMenuItem>("minimizeToolStripMenuItem").PerformClick();
-                ui.WaitFor(() => ui.Get<Label>("activeLabel").Text == "Done!");
+                Ui.WaitQuietlyFor(() => ui.Get<Label>("activeLabel").Text == "Done!");
 
                 Assert.True(File.Exists(Path.Combine(Path.GetDirectoryName(pictures[0]), "a_compressed.png")));
 
@@ -87,6 +87,110 @@ namespace ImageCompressor.Tests
                 Assert.True(ui.Get<TextBox>("outputLineEdit").Enabled);
                 Assert.Equal("", ui.Get<TextBox>("suffixLineEdit").Text);
             });
+        }
+
+        [Fact]
+        public void QualitySliderAndBoxFollowEachOtherAndEachRowIsCompressedAtItsQuality()
+        {
+            // Two pictures with the same pixels.
+            string[] pictures = { Ui.Pictures(200, 150, "a.png")[0], Ui.Pictures(200, 150, "b.png")[0] };
+            string output = Path.GetDirectoryName(Ui.Pictures(4, 4, "x.png")[0]);
+            Ui.Run(ui =>
+            {
+                ui.Add(pictures);
+                TrackBar slider = ui.Get<TrackBar>("qualitySlider");
+                NumericUpDown box = ui.Get<NumericUpDown>("qualityUD");
+                box.Value = 40;
+                Assert.Equal(40, slider.Value);
+                slider.Value = 90;
+                Ui.Raise(slider, "Scroll", EventArgs.Empty);
+                Assert.Equal(90, box.Value);
+
+                // With "Same quality level for all", every row; without, the selected one only.
+                ui.Get<Button>("setQualityBTN").PerformClick();
+                Assert.Equal(new[] { "90", "90" }, new[] { ui.Row(0)[4], ui.Row(1)[4] });
+                ui.Get<CheckBox>("sameQualityCB").Checked = false;
+                box.Value = 20;
+                ui.Get<Button>("setQualityBTN").PerformClick();
+                Assert.Equal(new[] { "20", "90" }, new[] { ui.Row(0)[4], ui.Row(1)[4] });
+
+                ui.Get<TextBox>("outputLineEdit").Text = output;
+                ui.Get<ToolStripButton>("minimizeTSB").PerformClick();
+                Ui.WaitQuietlyFor(() => ui.Get<Label>("activeLabel").Text == "Done!");
+                Assert.True(new FileInfo(Path.Combine(output, "a.jpg")).Length < new FileInfo(Path.Combine(output, "b.jpg")).Length);
+            });
+        }
+
+        [Fact]
+        public void PngAndBmpDisableTheQualityControlsAndJpgEnablesThem()
+        {
+            Ui.Run(ui =>
+            {
+                ComboBox format = ui.Get<ComboBox>("formatCB");
+                Control[] quality = { ui.Get<TrackBar>("qualitySlider"), ui.Get<NumericUpDown>("qualityUD"), ui.Get<Button>("setQualityBTN"), ui.Get<Label>("label1") };
+                foreach (string name in new[] { "PNG", "BMP" })
+                {
+                    format.SelectedItem = name;
+                    Assert.Equal("You can't set \n" + name + "'s quality level", ui.Get<Label>("warningLabel").Text);
+                    Assert.All(quality, control => Assert.False(control.Enabled));
+                }
+                format.SelectedItem = "JPG";
+                Assert.Equal("", ui.Get<Label>("warningLabel").Text);
+                Assert.All(quality, control => Assert.True(control.Enabled));
+            });
+        }
+
+        [Fact]
+        public void BrowsePutsTheChosenFolderInTheBox()
+        {
+            string folder = Path.GetDirectoryName(Ui.Pictures(4, 4, "a.png")[0]);
+            Ui.Run(ui =>
+            {
+                ui.Answer(Ui.ChooseFolder(folder));
+                ui.Get<Button>("browseButton").PerformClick();
+                Assert.Equal(folder, ui.Get<TextBox>("outputLineEdit").Text);
+            });
+        }
+
+        [Theory]
+        [InlineData("/no/such/folder", "Output Directory doesn't exist")]
+        [InlineData("", "Output Directory doesn't exist or invalid suffix\n(\\ / : * ? < > | are not allowed)")]
+        public void CompressIntoAMissingOrEmptyFolderSaysSo(string folder, string message)
+        {
+            string[] pictures = Ui.Pictures(40, 30, "a.png");
+            Ui ui = Ui.Run(u =>
+            {
+                u.Add(pictures);
+                u.Get<TextBox>("outputLineEdit").Text = folder;
+                u.Get<ToolStripButton>("minimizeTSB").PerformClick();
+                Ui.WaitQuietlyFor(() => u.Messages.Count > 0);
+                Assert.Equal("", u.Row(0)[2]);
+            });
+            Assert.Equal(message, ui.Messages[0]);
+        }
+
+        [Fact]
+        public void AFailedSaveLeavesNewSizeEmptyAndAnEqualSizeShowsPlusZero()
+        {
+            string[] pictures = Ui.Pictures(200, 150, "a.png", "c.bmp");
+            string output = Path.Combine(Path.GetDirectoryName(pictures[0]), "out");
+            // A folder where a.png's output would go makes its save fail.
+            Directory.CreateDirectory(Path.Combine(output, "a.bmp"));
+            Ui ui = Ui.Run(u =>
+            {
+                u.Add(pictures);
+                u.Get<TextBox>("outputLineEdit").Text = output;
+                u.Get<ComboBox>("formatCB").SelectedItem = "BMP";
+                u.Get<ToolStripButton>("minimizeTSB").PerformClick();
+                Ui.WaitQuietlyFor(() => u.Get<Label>("activeLabel").Text == "Done!");
+
+                Assert.Equal("", u.Row(0)[2]);
+                Assert.Equal("+0 %", u.Row(1)[3]);
+                // getSize reads the empty New Size as 0, so the whole original counts as saved.
+                Assert.Equal("Total saved space: " + new FileInfo(pictures[0]).Length / 1024 + " Kb", u.Get<Label>("savedLabel").Text);
+            });
+            Assert.StartsWith("Unhandled error.", ui.Messages[0]);
+            Assert.StartsWith("2 Files Compressed", ui.Messages[1]);
         }
     }
 }

@@ -97,6 +97,10 @@ namespace ImageCompressor.Tests
             {
                 throw new TimeoutException("The window did not close.");
             }
+            // libgdiplus frees fonts on the finalizer thread, which is not safe beside another
+            // window's drawing: the closed window's go before the next one starts.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             if (ui.failure != null)
             {
                 throw new Exception("Step failed", ui.failure);
@@ -107,10 +111,9 @@ namespace ImageCompressor.Tests
         private void Start(Action<Ui> steps)
         {
             Window = new MainWindow();
-            System.Windows.Forms.Timer responder = new System.Windows.Forms.Timer();
-            responder.Interval = 100;
-            responder.Tick += (s, e) => Respond();
-            responder.Start();
+            // The responder runs on a thread of its own, so it also answers the boxes that the
+            // compress thread shows while the window's thread waits.
+            System.Threading.Timer responder = new System.Threading.Timer(state => Respond(), null, 100, 100);
             Window.Shown += (s, e) => Window.BeginInvoke((MethodInvoker)(() =>
             {
                 try
@@ -133,7 +136,22 @@ namespace ImageCompressor.Tests
 
         private void Respond()
         {
-            foreach (Form dialog in Application.OpenForms.Cast<Form>().ToArray())
+            lock (answered)
+            {
+                try
+                {
+                    RespondToEach(Application.OpenForms.Cast<Form>().ToArray());
+                }
+                catch (InvalidOperationException)
+                {
+                    // A form opened or closed while they were listed: the next tick lists them again.
+                }
+            }
+        }
+
+        private void RespondToEach(Form[] forms)
+        {
+            foreach (Form dialog in forms)
             {
                 if (dialog is MainWindow || dialog is SplashForm || dialog is About || !dialog.Visible || answered.Contains(dialog))
                 {
@@ -144,7 +162,10 @@ namespace ImageCompressor.Tests
                 EventHandler hidden = null;
                 hidden = (s, e) =>
                 {
-                    answered.Remove(dialog);
+                    lock (answered)
+                    {
+                        answered.Remove(dialog);
+                    }
                     dialog.VisibleChanged -= hidden;
                 };
                 dialog.VisibleChanged += hidden;
@@ -162,13 +183,16 @@ namespace ImageCompressor.Tests
         /// <summary>Queues the button a user presses on the next dialog, by its caption.</summary>
         public void Answer(string button)
         {
-            answers.Enqueue(Click(button));
+            Answer(Click(button));
         }
 
         /// <summary>Queues an answer that fills the next dialog's own way.</summary>
         public void Answer(Action<Form> answer)
         {
-            answers.Enqueue(answer);
+            lock (answered)
+            {
+                answers.Enqueue(answer);
+            }
         }
 
         private static Action<Form> Click(string button)
@@ -181,8 +205,29 @@ namespace ImageCompressor.Tests
         {
             return dialog =>
             {
+                // Mono's file dialog draws thumbnails of the pictures in its folder on a thread of
+                // its own; pressing Open before they are done hangs it, so a user's pause comes first.
+                DateTime paused = DateTime.Now.AddMilliseconds(700);
+                WaitFor(() => DateTime.Now > paused);
                 All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = files.Length == 1 ? files[0] : "\"" + string.Join("\" \"", files) + "\"";
                 All(dialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+        }
+
+        /// <summary>Opens the folder dialog's tree down to folder, selects it and presses OK.</summary>
+        public static Action<Form> ChooseFolder(string folder)
+        {
+            return dialog =>
+            {
+                TreeView tree = All(dialog).OfType<TreeView>().First();
+                TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "My Computer");
+                while ((string)node.Tag != folder)
+                {
+                    node.Expand();
+                    node = node.Nodes.Cast<TreeNode>().First(n => (folder + "/").StartsWith(((string)n.Tag).TrimEnd('/') + "/"));
+                }
+                tree.SelectedNode = node;
+                Click("OK")(dialog);
             };
         }
 
@@ -231,10 +276,18 @@ namespace ImageCompressor.Tests
             Get<ToolStripButton>("addTSB").PerformClick();
         }
 
-        /// <summary>Raises a left-button mouse event (MouseDown, MouseMove, MouseUp) on a control at x, y.</summary>
-        public static void Mouse(Control control, string name, int x, int y)
+        /// <summary>Raises one of a control's events (MouseDown, DragDrop, Scroll...) as Windows Forms does.</summary>
+        public static void Raise(Control control, string name, EventArgs args)
         {
-            typeof(Control).GetMethod("On" + name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+            control.GetType().GetMethod("On" + name, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null).Invoke(control, new object[] { args });
+        }
+
+        /// <summary>Drags a control with the left button from one point of it by dx, dy.</summary>
+        public static void Drag(Control control, int dx, int dy)
+        {
+            Raise(control, "MouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+            Raise(control, "MouseMove", new MouseEventArgs(MouseButtons.Left, 0, 10 + dx, 10 + dy, 0));
+            Raise(control, "MouseUp", new MouseEventArgs(MouseButtons.Left, 1, 10 + dx, 10 + dy, 0));
         }
 
         /// <summary>One row's cells, Name to Full Path.</summary>
@@ -250,7 +303,22 @@ namespace ImageCompressor.Tests
         }
 
         /// <summary>Pumps the message loop until done holds.</summary>
-        public void WaitFor(Func<bool> done)
+        public static void WaitFor(Func<bool> done)
+        {
+            WaitFor(done, true);
+        }
+
+        /// <summary>
+        /// Waits for the compress thread without handling the window's messages meanwhile: that
+        /// thread resizes the window's labels itself, and handling their messages at the same time
+        /// makes libgdiplus free a buffer twice.
+        /// </summary>
+        public static void WaitQuietlyFor(Func<bool> done)
+        {
+            WaitFor(done, false);
+        }
+
+        private static void WaitFor(Func<bool> done, bool pump)
         {
             DateTime end = DateTime.Now.AddSeconds(20);
             while (!done())
@@ -259,7 +327,10 @@ namespace ImageCompressor.Tests
                 {
                     throw new TimeoutException();
                 }
-                Application.DoEvents();
+                if (pump)
+                {
+                    Application.DoEvents();
+                }
                 Thread.Sleep(20);
             }
         }

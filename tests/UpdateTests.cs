@@ -16,13 +16,13 @@ namespace ImageCompressor.Tests
             Process server = build == 0 ? null : Ui.UpdateServer(build);
             try
             {
+                // Asked twice after the check at start, as a user may: each answer comes back.
                 Ui ui = Ui.Run(u =>
                 {
-                    // As a user would, once the window is up and the check at start is done.
-                    u.WaitFor(() => u.Window.ShowInTaskbar);
                     u.Get<ToolStripMenuItem>("checkForUpdatesToolStripMenuItem").PerformClick();
+                    u.Get<ToolStripButton>("checkUpdatesTSB").PerformClick();
                 });
-                Assert.Equal(message, ui.Messages[0]);
+                Assert.Equal(new[] { message, message }, ui.Messages.GetRange(0, 2));
             }
             finally
             {
@@ -45,9 +45,9 @@ namespace ImageCompressor.Tests
                 {
                     // The check at start runs on its own thread: its answer is in shortly after the
                     // server's.
-                    ui.WaitFor(() => Ui.Served > 0);
+                    Ui.WaitFor(() => Ui.Served > 0);
                     DateTime settled = DateTime.Now.AddMilliseconds(500);
-                    ui.WaitFor(() => DateTime.Now > settled);
+                    Ui.WaitFor(() => DateTime.Now > settled);
                     Assert.Equal(link, ui.Get<LinkLabel>("newVersionLabel").Text);
                 });
             }
