@@ -1115,6 +1115,7 @@ namespace Caesium
                 }
                 catch (ArgumentException)
                 { }
+                nOfFilesUpdate();
             }
         }
 

@@ -133,10 +133,12 @@ namespace ImageCompressor.Tests
                 u.Get<ToolStripButton>("openListTSB").PerformClick();
                 Assert.Equal(first, u.Row(0));
                 Assert.Equal(pictures[1], u.Row(1)[5]);
+                Assert.Equal("N° of files: 2", u.Get<Label>("nOfFilesLBL").Text);
 
                 u.Answer(Ui.Choose(broken));
                 u.Get<ToolStripMenuItem>("openExistingListToolStripMenuItem").PerformClick();
                 Assert.Equal(2, u.Get<ListView>("listView").Items.Count);
+                Assert.Equal("N° of files: 2", u.Get<Label>("nOfFilesLBL").Text);
             });
             Assert.Equal("Failed to open the List File", ui.Messages[0]);
         }
