@@ -126,6 +126,9 @@ namespace ImageCompressor.Tests
                 }
                 if (!Window.IsDisposed)
                 {
+                    // Mono ignores Close while the window is disabled, as it is while a box of the
+                    // compress thread is open: that box goes first.
+                    WaitQuietlyFor(() => Window.Enabled);
                     Answer("Yes");
                     Window.Close();
                 }
