@@ -321,6 +321,18 @@ namespace ImageCompressor.Tests
             WaitFor(done, false);
         }
 
+        /// <summary>
+        /// Waits for the check at start to take the update server's answer, shortly after the
+        /// server gave it. That check's thread sets the link label itself, so the window's messages
+        /// wait meanwhile, as for compress.
+        /// </summary>
+        public static void WaitQuietlyForTheCheckAtStart()
+        {
+            WaitQuietlyFor(() => Served > 0);
+            DateTime settled = DateTime.Now.AddMilliseconds(500);
+            WaitQuietlyFor(() => DateTime.Now > settled);
+        }
+
         private static void WaitFor(Func<bool> done, bool pump)
         {
             DateTime end = DateTime.Now.AddSeconds(20);

@@ -19,6 +19,10 @@ namespace ImageCompressor.Tests
                 // Asked twice after the check at start, as a user may: each answer comes back.
                 Ui ui = Ui.Run(u =>
                 {
+                    if (server != null)
+                    {
+                        Ui.WaitQuietlyForTheCheckAtStart();
+                    }
                     u.Get<ToolStripMenuItem>("checkForUpdatesToolStripMenuItem").PerformClick();
                     u.Get<ToolStripButton>("checkUpdatesTSB").PerformClick();
                 });
@@ -43,11 +47,7 @@ namespace ImageCompressor.Tests
             {
                 Ui.Run(ui =>
                 {
-                    // The check at start runs on its own thread: its answer is in shortly after the
-                    // server's.
-                    Ui.WaitFor(() => Ui.Served > 0);
-                    DateTime settled = DateTime.Now.AddMilliseconds(500);
-                    Ui.WaitFor(() => DateTime.Now > settled);
+                    Ui.WaitQuietlyForTheCheckAtStart();
                     Assert.Equal(link, ui.Get<LinkLabel>("newVersionLabel").Text);
                 });
             }
