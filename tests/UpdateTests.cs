@@ -32,7 +32,9 @@ namespace ImageCompressor.Tests
             {
                 if (server != null)
                 {
+                    // The next test's server listens on the same port: this one is gone first.
                     server.Kill();
+                    server.WaitForExit();
                 }
             }
         }
@@ -54,6 +56,7 @@ namespace ImageCompressor.Tests
             finally
             {
                 server.Kill();
+                server.WaitForExit();
             }
         }
     }
