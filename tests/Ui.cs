@@ -87,10 +87,14 @@ namespace ImageCompressor.Tests
             }
         }
 
-        public static Ui Run(Action<Ui> steps)
+        /// <summary>
+        /// Runs the steps once the window is restored after start, as a user meets it, or at once
+        /// when restored is false.
+        /// </summary>
+        public static Ui Run(Action<Ui> steps, bool restored = true)
         {
             Ui ui = new Ui();
-            Thread thread = new Thread(() => ui.Start(steps));
+            Thread thread = new Thread(() => ui.Start(steps, restored));
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             if (!thread.Join(60000))
@@ -108,7 +112,7 @@ namespace ImageCompressor.Tests
             return ui;
         }
 
-        private void Start(Action<Ui> steps)
+        private void Start(Action<Ui> steps, bool restored)
         {
             Window = new MainWindow();
             // The responder runs on a thread of its own, so it also answers the boxes that the
@@ -118,6 +122,12 @@ namespace ImageCompressor.Tests
             {
                 try
                 {
+                    if (restored)
+                    {
+                        // A user begins once the window is restored after start, which makes
+                        // Mono rebuild the window and load it again.
+                        WaitFor(() => Window.ShowInTaskbar);
+                    }
                     steps(this);
                 }
                 catch (Exception ex)

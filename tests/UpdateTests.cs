@@ -16,6 +16,8 @@ namespace ImageCompressor.Tests
             try
             {
                 // Asked twice after the check at start, as a user may: each answer comes back.
+                // Both tests begin at once, as waiting for the restore would handle the window's
+                // messages while the check's thread sets the link.
                 Ui ui = Ui.Run(u =>
                 {
                     if (server != null)
@@ -24,7 +26,7 @@ namespace ImageCompressor.Tests
                     }
                     u.Get<ToolStripMenuItem>("checkForUpdatesToolStripMenuItem").PerformClick();
                     u.Get<ToolStripButton>("checkUpdatesTSB").PerformClick();
-                });
+                }, false);
                 Assert.Equal(new[] { message, message }, ui.Messages.GetRange(0, 2));
             }
             finally
@@ -50,7 +52,7 @@ namespace ImageCompressor.Tests
                 {
                     Ui.WaitQuietlyForTheCheckAtStart();
                     Assert.Equal(link, ui.Get<LinkLabel>("newVersionLabel").Text);
-                });
+                }, false);
             }
             finally
             {

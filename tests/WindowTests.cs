@@ -21,7 +21,7 @@ namespace ImageCompressor.Tests
                 Ui.WaitFor(() => ui.Window.ShowInTaskbar);
                 Assert.Equal(FormWindowState.Normal, ui.Window.WindowState);
                 Ui.WaitFor(() => !Application.OpenForms.Cast<Form>().Any(form => form is SplashForm));
-            });
+            }, false);
         }
 
         [Fact]
