@@ -45,6 +45,7 @@ namespace ImageCompressor.Tests
 
         /// <summary>How many requests the last update server started has answered.</summary>
         public static int Served;
+        private static Process server;
 
         /// <summary>Starts stubs/update_server.py serving build, and returns once it answers.</summary>
         public static Process UpdateServer(int build)
@@ -58,7 +59,7 @@ namespace ImageCompressor.Tests
             info.UseShellExecute = false;
             info.RedirectStandardError = true;
             Served = 0;
-            Process server = Process.Start(info);
+            server = Process.Start(info);
             // The server logs one line a request.
             server.ErrorDataReceived += (s, e) =>
             {
@@ -118,6 +119,15 @@ namespace ImageCompressor.Tests
             // The responder runs on a thread of its own, so it also answers the boxes that the
             // compress thread shows while the window's thread waits.
             System.Threading.Timer responder = new System.Threading.Timer(state => Respond(), null, 100, 100);
+            // Load starts the update check, whose thread sets the link label itself: with a server
+            // to answer it, the window's messages wait for that answer, as for compress.
+            Window.Load += (s, e) =>
+            {
+                if (server != null && !server.HasExited)
+                {
+                    WaitQuietlyFor(() => Served > 0);
+                }
+            };
             Window.Shown += (s, e) => Window.BeginInvoke((MethodInvoker)(() =>
             {
                 try
@@ -171,10 +181,15 @@ namespace ImageCompressor.Tests
                     continue;
                 }
                 // A file dialog keeps its form between uses: it is answered again once it was hidden.
+                // Visible holds before the showing raises VisibleChanged, so that one is passed by.
                 answered.Add(dialog);
                 EventHandler hidden = null;
                 hidden = (s, e) =>
                 {
+                    if (dialog.Visible)
+                    {
+                        return;
+                    }
                     lock (answered)
                     {
                         answered.Remove(dialog);
@@ -324,23 +339,15 @@ namespace ImageCompressor.Tests
         /// <summary>
         /// Waits for the compress thread without handling the window's messages meanwhile: that
         /// thread resizes the window's labels itself, and handling their messages at the same time
-        /// makes libgdiplus free a buffer twice.
+        /// makes libgdiplus free a buffer twice. A label's text is set before it is measured, and a
+        /// box is closed before its thread is done with it, so the wait goes on shortly after done
+        /// holds.
         /// </summary>
         public static void WaitQuietlyFor(Func<bool> done)
         {
             WaitFor(done, false);
-        }
-
-        /// <summary>
-        /// Waits for the check at start to take the update server's answer, shortly after the
-        /// server gave it. That check's thread sets the link label itself, so the window's messages
-        /// wait meanwhile, as for compress.
-        /// </summary>
-        public static void WaitQuietlyForTheCheckAtStart()
-        {
-            WaitQuietlyFor(() => Served > 0);
             DateTime settled = DateTime.Now.AddMilliseconds(500);
-            WaitQuietlyFor(() => DateTime.Now > settled);
+            WaitFor(() => DateTime.Now > settled, false);
         }
 
         private static void WaitFor(Func<bool> done, bool pump)

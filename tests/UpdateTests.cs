@@ -16,14 +16,10 @@ namespace ImageCompressor.Tests
             try
             {
                 // Asked twice after the check at start, as a user may: each answer comes back.
-                // Both tests begin at once, as waiting for the restore would handle the window's
-                // messages while the check's thread sets the link.
+                // Both tests begin at once, before the restore loads the window again and checks
+                // once more.
                 Ui ui = Ui.Run(u =>
                 {
-                    if (server != null)
-                    {
-                        Ui.WaitQuietlyForTheCheckAtStart();
-                    }
                     u.Get<ToolStripMenuItem>("checkForUpdatesToolStripMenuItem").PerformClick();
                     u.Get<ToolStripButton>("checkUpdatesTSB").PerformClick();
                 }, false);
@@ -50,7 +46,6 @@ namespace ImageCompressor.Tests
             {
                 Ui.Run(ui =>
                 {
-                    Ui.WaitQuietlyForTheCheckAtStart();
                     Assert.Equal(link, ui.Get<LinkLabel>("newVersionLabel").Text);
                 }, false);
             }
