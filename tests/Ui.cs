@@ -44,7 +44,7 @@ namespace ImageCompressor.Tests
         }
 
         /// <summary>How many requests the last update server started has answered.</summary>
-        public static int Served;
+        private static int served;
         private static Process server;
 
         /// <summary>Starts stubs/update_server.py serving build, and returns once it answers.</summary>
@@ -58,14 +58,14 @@ namespace ImageCompressor.Tests
             ProcessStartInfo info = new ProcessStartInfo("python3", Path.Combine(root, "stubs", "update_server.py") + " " + UpdatePort + " " + build);
             info.UseShellExecute = false;
             info.RedirectStandardError = true;
-            Served = 0;
+            served = 0;
             server = Process.Start(info);
             // The server logs one line a request.
             server.ErrorDataReceived += (s, e) =>
             {
                 if (e.Data != null && e.Data.Contains("GET "))
                 {
-                    Interlocked.Increment(ref Served);
+                    Interlocked.Increment(ref served);
                 }
             };
             server.BeginErrorReadLine();
@@ -125,7 +125,7 @@ namespace ImageCompressor.Tests
             {
                 if (server != null && !server.HasExited)
                 {
-                    WaitQuietlyFor(() => Served > 0);
+                    WaitQuietlyFor(() => served > 0);
                 }
             };
             Window.Shown += (s, e) => Window.BeginInvoke((MethodInvoker)(() =>
