@@ -257,7 +257,12 @@ namespace Caesium
 
                 if (formatCB.Text == "JPG")
                 {
-                    MainWindow.SaveJpeg(tpPath + TempNameString, original, qualitySlider.Value);
+                    // A failed save has shown its error and left no temp file to measure.
+                    if (!MainWindow.SaveJpeg(tpPath + TempNameString, original, qualitySlider.Value))
+                    {
+                        original.Dispose();
+                        return;
+                    }
                 }
                 else if (formatCB.Text == "PNG")
                 {
@@ -267,6 +272,7 @@ namespace Caesium
                 {
                     original.Save(tpPath + TempNameString, System.Drawing.Imaging.ImageFormat.Bmp);
                 }
+                original.Dispose();
 
                 //informazioni sul file temporaneo
                 FileInfo tempInfo = new FileInfo(tpPath + TempNameString);
@@ -326,8 +332,8 @@ namespace Caesium
             }
             catch (Exception)
             {
-                // Any save failure ends here. The caller still goes on and reads the output file's
-                // size.
+                // Any save failure ends here. The callers then leave the row's New Size and Ratio as
+                // they were, as no output file was written to measure.
                 MessageBox.Show("Unhandled error.\nIt may be caused by invalid suffix or attempting to overwrite the original file.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
@@ -406,10 +412,20 @@ namespace Caesium
             {
                 // Only the first selected row is previewed.
                 ItemNo = listView.SelectedIndices[0];
+                Image shown = picPre1.Image;
                 picPre1.Image = Image.FromFile(listView.Items[ItemNo].SubItems[5].Text);
+                // The replaced pictures are released, as no other box holds them.
+                if (shown != null)
+                {
+                    shown.Dispose();
+                }
             }
             // The compressed preview no longer matches the selection, and both boxes go back to
             // the top-left position.
+            if (picPre2.Image != null)
+            {
+                picPre2.Image.Dispose();
+            }
             picPre2.Image = null;
             picPre1.Top = -1;
             picPre1.Left = -1;
@@ -474,7 +490,9 @@ namespace Caesium
         /// </summary>
         private void minimizeTSB_Click(object sender, EventArgs e)
         {
-            // Runs on a worker thread so the window keeps responding during a batch.
+            // Runs on a worker thread so the window keeps responding during a batch. The window
+            // takes no input until compress ends, so the list and the options stay as it read them.
+            Enabled = false;
             Thread t = new Thread(new ThreadStart(compress));
             t.Start();            
         }
@@ -511,6 +529,10 @@ namespace Caesium
             else
             {
                 flag = SaveJpeg(outputDir + Path.DirectorySeparatorChar + (Path.GetFileNameWithoutExtension(listView.Items[i].SubItems[5].Text)) + suffixLineEdit.Text + format, img, qualitySlider.Value);
+            }
+            if (!flag)
+            {
+                return false;
             }
 
             // The extension is fixed here, so it must match the format argument. compress always
@@ -682,6 +704,11 @@ namespace Caesium
             }
             catch (WebException)
             {
+                MessageBox.Show("Failed to connect to server.\nPlease check your internet connection and retry.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            catch (FormatException)
+            {
+                // A body that is not a build number, such as a network's sign-in page.
                 MessageBox.Show("Failed to connect to server.\nPlease check your internet connection and retry.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1162,6 +1189,9 @@ namespace Caesium
             catch (WebException)
             {
             }
+            catch (FormatException)
+            {
+            }
         }
         /// <summary>
         /// open website to download new version.
@@ -1222,6 +1252,7 @@ namespace Caesium
                         {
                             flag = savingPicsBMP(".bmp", outputDir, img, i);
                         }
+                        img.Dispose();
 
                         //dopo la compressione aggiorna totalsavedspace
                         totalsaved = totalsaved + (getSize(listView.Items[i].SubItems[1].Text) - getSize(listView.Items[i].SubItems[2].Text));
@@ -1232,7 +1263,10 @@ namespace Caesium
                         progress = (progressBar.Value * 100 / progressBar.Maximum);
                         percLabel.Text = progress.ToString() + "%";
                         //scrolla in automatico la listview in base all'item correntemente processato
-                        listView.EnsureVisible(listView.Items[i].Index);
+                        // The list scrolls on the window's thread: under Mono, a scroll from this
+                        // thread waits for the window's events forever.
+                        int current = listView.Items[i].Index;
+                        listView.BeginInvoke(new MethodInvoker(delegate { listView.EnsureVisible(current); }));
                     }
 
                     DateTime time2 = DateTime.Now;
@@ -1262,6 +1296,7 @@ namespace Caesium
                 // empty output path, which DirectoryInfo rejects.
                 MessageBox.Show("Output Directory doesn't exist or invalid suffix\n(\\ / : * ? < > | are not allowed)", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            Enabled = true;
         }
     }
 }

@@ -46,6 +46,8 @@ namespace ImageCompressor.Tests
                 u.Get<TextBox>("outputLineEdit").Text = output;
                 u.Get<TextBox>("suffixLineEdit").Text = "_small";
                 u.Get<ToolStripButton>("minimizeTSB").PerformClick();
+                // The window takes no input while the batch runs, so a Remove leaves the list alone.
+                u.Get<Button>("removeButton").PerformClick();
                 Ui.WaitQuietlyFor(() => u.Get<Label>("activeLabel").Text == "Done!");
 
                 long saved = 0;
@@ -176,6 +178,7 @@ namespace ImageCompressor.Tests
             string output = Path.Combine(Path.GetDirectoryName(pictures[0]), "out");
             // A folder where a.png's output would go makes its save fail.
             Directory.CreateDirectory(Path.Combine(output, "a.bmp"));
+            Directory.CreateDirectory(Path.Combine(output, "a.jpg"));
             Ui ui = Ui.Run(u =>
             {
                 u.Add(pictures);
@@ -188,9 +191,17 @@ namespace ImageCompressor.Tests
                 Assert.Equal("+0 %", u.Row(1)[3]);
                 // getSize reads the empty New Size as 0, so the whole original counts as saved.
                 Assert.Equal("Total saved space: " + new FileInfo(pictures[0]).Length / 1024 + " Kb", u.Get<Label>("savedLabel").Text);
+
+                // A failed JPEG save is reported the same way, and the batch goes on.
+                u.Get<ComboBox>("formatCB").SelectedItem = "JPG";
+                u.Get<ToolStripButton>("minimizeTSB").PerformClick();
+                Ui.WaitQuietlyFor(() => u.Messages.Count == 4);
+                Assert.Equal("", u.Row(0)[2]);
+                Assert.True(File.Exists(Path.Combine(output, "c.jpg")));
             });
             Assert.StartsWith("Unhandled error.", ui.Messages[0]);
             Assert.StartsWith("2 Files Compressed", ui.Messages[1]);
+            Assert.StartsWith("Unhandled error.", ui.Messages[2]);
         }
     }
 }

@@ -47,8 +47,8 @@ namespace ImageCompressor.Tests
         private static int served;
         private static Process server;
 
-        /// <summary>Starts stubs/update_server.py serving build, and returns once it answers.</summary>
-        public static Process UpdateServer(int build)
+        /// <summary>Starts stubs/update_server.py serving build as its body, and returns once it answers.</summary>
+        public static Process UpdateServer(string build)
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(root, "stubs")))

@@ -7,12 +7,13 @@ namespace ImageCompressor.Tests
     public class UpdateTests
     {
         [Theory]
-        [InlineData(50, "No updates available.")]
-        [InlineData(51, "A new version is available.\nWould you like to download it?")]
-        [InlineData(0, "Failed to connect to server.\nPlease check your internet connection and retry.")]
-        public void CheckForUpdatesComparesTheServersBuildWithItsOwn(int build, string message)
+        [InlineData("50", "No updates available.")]
+        [InlineData("51", "A new version is available.\nWould you like to download it?")]
+        [InlineData(null, "Failed to connect to server.\nPlease check your internet connection and retry.")]
+        [InlineData("<html>", "Failed to connect to server.\nPlease check your internet connection and retry.")]
+        public void CheckForUpdatesComparesTheServersBuildWithItsOwn(string build, string message)
         {
-            Process server = build == 0 ? null : Ui.UpdateServer(build);
+            Process server = build == null ? null : Ui.UpdateServer(build);
             try
             {
                 // Asked twice after the check at start, as a user may: each answer comes back.
@@ -37,9 +38,9 @@ namespace ImageCompressor.Tests
         }
 
         [Theory]
-        [InlineData(50, "")]
-        [InlineData(51, "A new version is available.")]
-        public void StartShowsTheNewVersionLinkOnlyForAHigherBuild(int build, string link)
+        [InlineData("50", "")]
+        [InlineData("51", "A new version is available.")]
+        public void StartShowsTheNewVersionLinkOnlyForAHigherBuild(string build, string link)
         {
             Process server = Ui.UpdateServer(build);
             try
