@@ -159,7 +159,7 @@ namespace Caesium
                     val++;
                 };
 
-                string[] row = { info.Name.ToString(), val.ToString() + " Kb", "", "", "", info.FullName.ToString() };
+                string[] row = { info.Name, val.ToString() + " Kb", "", "", "", info.FullName };
 
                 var listViewItem = new ListViewItem(row);
                 listView.Items.Add(listViewItem);
@@ -284,11 +284,11 @@ namespace Caesium
                 long ratio = (tempInfo.Length * 100 / orgInfo.Length) - 100;
                 if (ratio < 0)
                 {
-                    listView.SelectedItems[i].SubItems[3].Text = ((tempInfo.Length * 100) / orgInfo.Length - 100).ToString() + " %";
+                    listView.SelectedItems[i].SubItems[3].Text = ratio.ToString() + " %";
                 }
                 else
                 {
-                    listView.SelectedItems[i].SubItems[3].Text = "+" + ((tempInfo.Length * 100) / orgInfo.Length - 100).ToString() + " %";
+                    listView.SelectedItems[i].SubItems[3].Text = "+" + ratio.ToString() + " %";
                 }
                 // prende dalla 1a riga di listview il primo item la cui info si trova nella colonna 5
 
@@ -506,7 +506,7 @@ namespace Caesium
             try
             {
                 string[] Size = sizeSTR.Split(" ".ToCharArray());
-                return Convert.ToInt32(Size[0].ToString());
+                return Convert.ToInt32(Size[0]);
             }
             catch (FormatException)
             {
@@ -545,11 +545,11 @@ namespace Caesium
 
             if (val >= 0)
             {
-                listView.Items[i].SubItems[3].Text = "+" + (val).ToString() + " %";
+                listView.Items[i].SubItems[3].Text = "+" + val.ToString() + " %";
             }
             else
             {
-                listView.Items[i].SubItems[3].Text = (val).ToString() + " %";
+                listView.Items[i].SubItems[3].Text = val.ToString() + " %";
             }
             return flag;
         }
@@ -572,11 +572,11 @@ namespace Caesium
 
             if (val >= 0)
             {
-                listView.Items[i].SubItems[3].Text = "+" + (val).ToString() + " %";
+                listView.Items[i].SubItems[3].Text = "+" + val.ToString() + " %";
             }
             else
             {
-                listView.Items[i].SubItems[3].Text = (val).ToString() + " %";
+                listView.Items[i].SubItems[3].Text = val.ToString() + " %";
             }            
             return true;
         }
@@ -599,11 +599,11 @@ namespace Caesium
 
             if (val >= 0)
             {
-                listView.Items[i].SubItems[3].Text = "+" + (val).ToString() + " %";
+                listView.Items[i].SubItems[3].Text = "+" + val.ToString() + " %";
             }
             else
             {
-                listView.Items[i].SubItems[3].Text = (val).ToString() + " %";
+                listView.Items[i].SubItems[3].Text = val.ToString() + " %";
             }
             return true;            
         }
@@ -647,7 +647,7 @@ namespace Caesium
                         val++;
                     };
 
-                    string[] row = { fileInfo.Name.ToString(), val.ToString() + " Kb", "", "", "", fileInfo.FullName.ToString() };
+                    string[] row = { fileInfo.Name, val.ToString() + " Kb", "", "", "", fileInfo.FullName };
 
                     var listViewItem = new ListViewItem(row);
                     listView.Items.Add(listViewItem);
@@ -1256,7 +1256,7 @@ namespace Caesium
 
                         //dopo la compressione aggiorna totalsavedspace
                         totalsaved = totalsaved + (getSize(listView.Items[i].SubItems[1].Text) - getSize(listView.Items[i].SubItems[2].Text));
-                        savedLabel.Text = "Total saved space: " + (totalsaved).ToString() + " Kb";
+                        savedLabel.Text = "Total saved space: " + totalsaved.ToString() + " Kb";
                         //compression completed aumenta progress bar e label    
                         progressBar.Value = i + 1;
                         // Integer percentage of rows done, so 3 of 8 shows 37%.
@@ -1265,7 +1265,7 @@ namespace Caesium
                         //scrolla in automatico la listview in base all'item correntemente processato
                         // The list scrolls on the window's thread: under Mono, a scroll from this
                         // thread waits for the window's events forever.
-                        int current = listView.Items[i].Index;
+                        int current = i;
                         listView.BeginInvoke(new MethodInvoker(delegate { listView.EnsureVisible(current); }));
                     }
 
